@@ -18,8 +18,7 @@ namespace Sklad.My
 		{
 			get
 			{
-				MySettings mySettings = defaultInstance;
-				return mySettings;
+				return defaultInstance;
 			}
 		}
 
@@ -31,8 +30,7 @@ namespace Sklad.My
 		{
 			get
 			{
-				string dataConnectionString = (string)this["DataConnectionString"];
-				return dataConnectionString;
+				return (string)this["DataConnectionString"];
 			}
 		}
 	}

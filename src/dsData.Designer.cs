@@ -32,8 +32,7 @@ namespace Sklad
 		{
 			get
 			{
-				tblMaterialDataTable tblMaterialDataTable2 = tabletblMaterial;
-				return tblMaterialDataTable2;
+				return tabletblMaterial;
 			}
 		}
 

@@ -34,8 +34,7 @@ namespace Sklad.dsDataTableAdapters
 		{
 			get
 			{
-				OleDbDataAdapter tableAdapter = __adapter;
-				return tableAdapter;
+				return __adapter;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
@@ -54,8 +53,7 @@ namespace Sklad.dsDataTableAdapters
 				{
 					InitAdapter();
 				}
-				OleDbDataAdapter oleDbDataAdapter = _adapter;
-				return oleDbDataAdapter;
+				return _adapter;
 			}
 		}
 
@@ -69,8 +67,7 @@ namespace Sklad.dsDataTableAdapters
 				{
 					InitConnection();
 				}
-				OleDbConnection oleDbConnection = _connection;
-				return oleDbConnection;
+				return _connection;
 			}
 			set
 			{
@@ -106,8 +103,7 @@ namespace Sklad.dsDataTableAdapters
 		{
 			get
 			{
-				OleDbTransaction transaction = _transaction;
-				return transaction;
+				return _transaction;
 			}
 			set
 			{
@@ -144,8 +140,7 @@ namespace Sklad.dsDataTableAdapters
 				{
 					InitCommandCollection();
 				}
-				OleDbCommand[] commandCollection = _commandCollection;
-				return commandCollection;
+				return _commandCollection;
 			}
 		}
 
@@ -155,8 +150,7 @@ namespace Sklad.dsDataTableAdapters
 		{
 			get
 			{
-				bool clearBeforeFill = _clearBeforeFill;
-				return clearBeforeFill;
+				return _clearBeforeFill;
 			}
 			set
 			{
@@ -267,8 +261,7 @@ namespace Sklad.dsDataTableAdapters
 			{
 				dataTable.Clear();
 			}
-			int result = Adapter.Fill((DataTable)(object)dataTable);
-			return result;
+			return Adapter.Fill((DataTable)(object)dataTable);
 		}
 
 		[HelpKeyword("vs.data.TableAdapter")]
@@ -288,8 +281,7 @@ namespace Sklad.dsDataTableAdapters
 		[DebuggerNonUserCode]
 		public virtual int Update(dsData.tblMaterialDataTable dataTable)
 		{
-			int result = Adapter.Update((DataTable)(object)dataTable);
-			return result;
+			return Adapter.Update((DataTable)(object)dataTable);
 		}
 
 		[HelpKeyword("vs.data.TableAdapter")]
@@ -297,8 +289,7 @@ namespace Sklad.dsDataTableAdapters
 		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 		public virtual int Update(dsData dataSet)
 		{
-			int result = Adapter.Update(dataSet, "tblMaterial");
-			return result;
+			return Adapter.Update(dataSet, "tblMaterial");
 		}
 
 		[HelpKeyword("vs.data.TableAdapter")]
@@ -306,8 +297,7 @@ namespace Sklad.dsDataTableAdapters
 		[DebuggerNonUserCode]
 		public virtual int Update(DataRow dataRow)
 		{
-			int result = Adapter.Update(new global::System.Data.DataRow[1] { dataRow });
-			return result;
+			return Adapter.Update(new global::System.Data.DataRow[1] { dataRow });
 		}
 
 		[HelpKeyword("vs.data.TableAdapter")]
@@ -315,8 +305,7 @@ namespace Sklad.dsDataTableAdapters
 		[GeneratedCode("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
 		public virtual int Update(DataRow[] dataRows)
 		{
-			int result = Adapter.Update(dataRows);
-			return result;
+			return Adapter.Update(dataRows);
 		}
 
 		[HelpKeyword("vs.data.TableAdapter")]
@@ -390,8 +379,7 @@ namespace Sklad.dsDataTableAdapters
 			}
 			try
 			{
-				int result = Adapter.DeleteCommand.ExecuteNonQuery();
-				return result;
+				return Adapter.DeleteCommand.ExecuteNonQuery();
 			}
 			finally
 			{
@@ -471,8 +459,7 @@ namespace Sklad.dsDataTableAdapters
 			}
 			try
 			{
-				int result = Adapter.InsertCommand.ExecuteNonQuery();
-				return result;
+				return Adapter.InsertCommand.ExecuteNonQuery();
 			}
 			finally
 			{
@@ -610,8 +597,7 @@ namespace Sklad.dsDataTableAdapters
 			}
 			try
 			{
-				int result = Adapter.UpdateCommand.ExecuteNonQuery();
-				return result;
+				return Adapter.UpdateCommand.ExecuteNonQuery();
 			}
 			finally
 			{
@@ -628,8 +614,7 @@ namespace Sklad.dsDataTableAdapters
 		[HelpKeyword("vs.data.TableAdapter")]
 		public virtual int Update(string Nazev_Mat, string Merna_Jed, int? Mnoz_Poj, int? Mnoz_Do_Pa, string Koment, DateTime? Datum, string Original_Cislo_Mat, string Original_Nazev_Mat, string Original_Merna_Jed, int? Original_Mnoz_Poj, int? Original_Mnoz_Do_Pa, DateTime? Original_Datum)
 		{
-			int result = Update(Original_Cislo_Mat, Nazev_Mat, Merna_Jed, Mnoz_Poj, Mnoz_Do_Pa, Koment, Datum, Original_Cislo_Mat, Original_Nazev_Mat, Original_Merna_Jed, Original_Mnoz_Poj, Original_Mnoz_Do_Pa, Original_Datum);
-			return result;
+			return Update(Original_Cislo_Mat, Nazev_Mat, Merna_Jed, Mnoz_Poj, Mnoz_Do_Pa, Koment, Datum, Original_Cislo_Mat, Original_Nazev_Mat, Original_Merna_Jed, Original_Mnoz_Poj, Original_Mnoz_Do_Pa, Original_Datum);
 		}
 	}
 }
