@@ -261,7 +261,7 @@ namespace Sklad.dsDataTableAdapters
 			{
 				dataTable.Clear();
 			}
-			return Adapter.Fill((DataTable)(object)dataTable);
+			return Adapter.Fill(dataTable);
 		}
 
 		[HelpKeyword("vs.data.TableAdapter")]
@@ -272,7 +272,7 @@ namespace Sklad.dsDataTableAdapters
 		{
 			Adapter.SelectCommand = CommandCollection[0];
 			dsData.tblMaterialDataTable tblMaterialDataTable2 = new dsData.tblMaterialDataTable();
-			Adapter.Fill((DataTable)(object)tblMaterialDataTable2);
+			Adapter.Fill(tblMaterialDataTable2);
 			return tblMaterialDataTable2;
 		}
 
@@ -281,7 +281,7 @@ namespace Sklad.dsDataTableAdapters
 		[DebuggerNonUserCode]
 		public virtual int Update(dsData.tblMaterialDataTable dataTable)
 		{
-			return Adapter.Update((DataTable)(object)dataTable);
+			return Adapter.Update(dataTable);
 		}
 
 		[HelpKeyword("vs.data.TableAdapter")]
