@@ -271,9 +271,9 @@ namespace Sklad.dsDataTableAdapters
 		public virtual dsData.tblMaterialDataTable GetData()
 		{
 			Adapter.SelectCommand = CommandCollection[0];
-			dsData.tblMaterialDataTable tblMaterialDataTable2 = new dsData.tblMaterialDataTable();
-			Adapter.Fill(tblMaterialDataTable2);
-			return tblMaterialDataTable2;
+			dsData.tblMaterialDataTable dataTable = new dsData.tblMaterialDataTable();
+			Adapter.Fill(dataTable);
+			return dataTable;
 		}
 
 		[HelpKeyword("vs.data.TableAdapter")]
