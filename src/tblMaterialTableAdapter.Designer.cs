@@ -84,14 +84,11 @@ namespace Sklad.dsDataTableAdapters
 				{
 					Adapter.UpdateCommand.Connection = value;
 				}
-				checked
+				for (int i = 0; i < CommandCollection.Length; i++)
 				{
-					for (int num = 0; num < CommandCollection.Length; num++)
+					if (CommandCollection[i] != null)
 					{
-						if (CommandCollection[num] != null)
-						{
-							CommandCollection[num].Connection = value;
-						}
+						CommandCollection[i].Connection = value;
 					}
 				}
 			}
@@ -108,24 +105,21 @@ namespace Sklad.dsDataTableAdapters
 			set
 			{
 				_transaction = value;
-				checked
+				for (int i = 0; i < CommandCollection.Length; i++)
 				{
-					for (int num = 0; num < CommandCollection.Length; num++)
-					{
-						CommandCollection[num].Transaction = _transaction;
-					}
-					if (Adapter != null && Adapter.DeleteCommand != null)
-					{
-						Adapter.DeleteCommand.Transaction = _transaction;
-					}
-					if (Adapter != null && Adapter.InsertCommand != null)
-					{
-						Adapter.InsertCommand.Transaction = _transaction;
-					}
-					if (Adapter != null && Adapter.UpdateCommand != null)
-					{
-						Adapter.UpdateCommand.Transaction = _transaction;
-					}
+					CommandCollection[i].Transaction = _transaction;
+				}
+				if (Adapter != null && Adapter.DeleteCommand != null)
+				{
+					Adapter.DeleteCommand.Transaction = _transaction;
+				}
+				if (Adapter != null && Adapter.InsertCommand != null)
+				{
+					Adapter.InsertCommand.Transaction = _transaction;
+				}
+				if (Adapter != null && Adapter.UpdateCommand != null)
+				{
+					Adapter.UpdateCommand.Transaction = _transaction;
 				}
 			}
 		}
